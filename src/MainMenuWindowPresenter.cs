@@ -10,7 +10,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
     /// native memory, or calls native code through this.Pointer, so the instance must wrap a live
     /// native object.
     /// </summary>
-    public class MainMenuWindowPresenter : Il2CppSystem.Object
+    public class MainMenuWindowPresenter : ST.MainMenu.Domain.IMainMenuWindowPresenter
     {
         private static readonly IntPtr NativeFieldInfoPtr__windows;
         private static readonly IntPtr NativeFieldInfoPtr__curWindowNumber;

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace ST.MainMenu.FrameworksAndDrivers;
 
 // final: False
-public partial class SettingsWindow : Il2CppSystem.Object
+public partial class SettingsWindow : IWindow
 {
 	/// <summary>
 	/// Each handle stays zero until the static constructor resolves it, so every accessor below
