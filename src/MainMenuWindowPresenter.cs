@@ -48,11 +48,10 @@ namespace ST.MainMenu.FrameworksAndDrivers
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(inputActionAsset);
             // The instance pointer uses the NotNull variant, because invoking a constructor with
             // no target object must not happen.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MainMenuWindowPresenter.NativeMethodInfoPtr__ctor_Public_Void_List_1_IWindow_SoundPlayer_InputActionAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(MainMenuWindowPresenter.NativeMethodInfoPtr__ctor_Public_Void_List_1_IWindow_SoundPlayer_InputActionAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             // A non-zero exc means the native call threw. It is rethrown on the managed side so
             // failures are not silently ignored.
-            bool flag = exc != IntPtr.Zero;
-            if (flag)
+            if (exc != IntPtr.Zero)
             {
                 throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
             }
@@ -104,7 +103,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__windows));
+                IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__windows));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppSystem.Collections.Generic.IReadOnlyList<IWindow> result;
                 // A zero pointer in the field maps to null, so callers must handle a missing
@@ -125,7 +124,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
                 // Reference fields are written through the GC write barrier so the collector sees
                 // the new reference. A raw pointer store here could let the referenced object be
                 // collected or moved unnoticed.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)((void*)pointer) + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__windows)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__windows)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -137,12 +136,12 @@ namespace ST.MainMenu.FrameworksAndDrivers
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__curWindowNumber));
+                IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__curWindowNumber));
                 return *(int*)intPtr;
             }
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__curWindowNumber));
+                IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__curWindowNumber));
                 *(int*)intPtr = value;
             }
         }
@@ -151,7 +150,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__soundPlayer));
+                IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__soundPlayer));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 CriwareExtensions.SoundPlayer result;
                 if (intPtr2 == IntPtr.Zero)
@@ -167,7 +166,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
             set
             {
                 IntPtr pointer = base.Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)((void*)pointer) + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__soundPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__soundPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -179,7 +178,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__flipSound));
+                IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__flipSound));
                 return new CriwareExtensions.SoundData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CriwareExtensions.SoundData>.NativeClassPtr, intPtr));
             }
         }
@@ -188,7 +187,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__flipFailedSound));
+                IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__flipFailedSound));
                 return new CriwareExtensions.SoundData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CriwareExtensions.SoundData>.NativeClassPtr, intPtr));
             }
         }
@@ -201,12 +200,12 @@ namespace ST.MainMenu.FrameworksAndDrivers
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__isEnable));
+                IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__isEnable));
                 return *(sbyte*)intPtr != 0;
             }
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__isEnable));
+                IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__isEnable));
                 *(sbyte*)intPtr = (sbyte)(value ? 1 : 0);
             }
         }
@@ -215,7 +214,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__inputActionAsset));
+                IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__inputActionAsset));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 InputActionAsset result;
                 if (intPtr2 == IntPtr.Zero)
@@ -231,7 +230,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
             set
             {
                 IntPtr pointer = base.Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)((void*)pointer) + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__inputActionAsset)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__inputActionAsset)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -242,7 +241,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__scrollLeft));
+                IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__scrollLeft));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppSystem.Action<InputAction.CallbackContext> result;
                 if (intPtr2 == IntPtr.Zero)
@@ -258,7 +257,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
             set
             {
                 IntPtr pointer = base.Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)((void*)pointer) + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__scrollLeft)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__scrollLeft)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -266,7 +265,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__scrollRight));
+                IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__scrollRight));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppSystem.Action<InputAction.CallbackContext> result;
                 if (intPtr2 == IntPtr.Zero)
@@ -282,7 +281,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
             set
             {
                 IntPtr pointer = base.Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)((void*)pointer) + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__scrollRight)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__scrollRight)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -290,7 +289,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__openMenuSound));
+                IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MainMenuWindowPresenter.NativeFieldInfoPtr__openMenuSound));
                 return new CriwareExtensions.SoundData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CriwareExtensions.SoundData>.NativeClassPtr, intPtr));
             }
         }
@@ -302,8 +301,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
         public unsafe virtual void Show()
         {
             IL2CPP.il2cpp_runtime_invoke(MainMenuWindowPresenter.NativeMethodInfoPtr_Show_Public_Virtual_Final_New_Void_0, base.Pointer, null, out var exc);
-            bool flag = exc != IntPtr.Zero;
-            if (flag)
+            if (exc != IntPtr.Zero)
             {
                 throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
             }
@@ -312,8 +310,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
         public unsafe virtual void Hide()
         {
             IL2CPP.il2cpp_runtime_invoke(MainMenuWindowPresenter.NativeMethodInfoPtr_Hide_Public_Virtual_Final_New_Void_0, base.Pointer, null, out var exc);
-            bool flag = exc != IntPtr.Zero;
-            if (flag)
+            if (exc != IntPtr.Zero)
             {
                 throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
             }
@@ -326,8 +323,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
         public unsafe void SlideRight()
         {
             IL2CPP.il2cpp_runtime_invoke(MainMenuWindowPresenter.NativeMethodInfoPtr_SlideRight_Public_Void_0, base.Pointer, null, out var exc);
-            bool flag = exc != IntPtr.Zero;
-            if (flag)
+            if (exc != IntPtr.Zero)
             {
                 throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
             }
@@ -339,8 +335,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
         public unsafe void SlideLeft()
         {
             IL2CPP.il2cpp_runtime_invoke(MainMenuWindowPresenter.NativeMethodInfoPtr_SlideLeft_Public_Void_0, base.Pointer, null, out var exc);
-            bool flag = exc != IntPtr.Zero;
-            if (flag)
+            if (exc != IntPtr.Zero)
             {
                 throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
             }
@@ -359,8 +354,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
             args[0] = intPtr;
             IntPtr exc;
             IL2CPP.il2cpp_runtime_invoke(MainMenuWindowPresenter.NativeMethodInfoPtr_OnScrollLeft_Private_Void_CallbackContext_0, base.Pointer, (void**)args, out exc);
-            bool flag = exc != IntPtr.Zero;
-            if (flag)
+            if (exc != IntPtr.Zero)
             {
                 throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
             }
@@ -377,8 +371,7 @@ namespace ST.MainMenu.FrameworksAndDrivers
             args[0] = intPtr;
             IntPtr exc;
             IL2CPP.il2cpp_runtime_invoke(MainMenuWindowPresenter.NativeMethodInfoPtr_OnScrollRight_Private_Void_CallbackContext_0, base.Pointer, (void**)args, out exc);
-            bool flag = exc != IntPtr.Zero;
-            if (flag)
+            if (exc != IntPtr.Zero)
             {
                 throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
             }
