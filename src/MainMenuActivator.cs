@@ -68,16 +68,14 @@ namespace ST.MainMenu.FrameworksAndDrivers
         [CachedScanResults(RefRangeStart = 370465, RefRangeEnd = 370481, XrefRangeStart = 370465, XrefRangeEnd = 370481, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe MainMenuActivator(IFieldInputSwitch fieldInputSwitch, IUIInputSwitch uiInputSwitch, IMainMenuWindowPresenter menuWindowPresenter) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainMenuActivator>.NativeClassPtr))
         {
-            // Three argument slots, one per constructor parameter. The stackalloc is typed nint,
-            // so "intPtr + 8 / 8" advances by one element, not eight bytes; the slots are 0, 1 and
-            // 2.
-            nint* intPtr = stackalloc nint[3];
-            *(IntPtr*)intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fieldInputSwitch);
-            *(IntPtr*)(intPtr + 8 / 8) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(uiInputSwitch);
-            *(IntPtr*)(intPtr + 16 / 8) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(menuWindowPresenter);
+            // Three argument slots, one per constructor parameter.
+            nint* args = stackalloc nint[3];
+            args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fieldInputSwitch);
+            args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(uiInputSwitch);
+            args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(menuWindowPresenter);
             // The native constructor runs on the object already allocated by the this(...) chain,
             // so the native fields are assigned only after this call returns.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainMenuActivator.NativeMethodInfoPtr__ctor_Public_Void_IFieldInputSwitch_IUIInputSwitch_IMainMenuWindowPresenter_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainMenuActivator.NativeMethodInfoPtr__ctor_Public_Void_IFieldInputSwitch_IUIInputSwitch_IMainMenuWindowPresenter_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
             // An exception thrown inside the native runtime comes back through the out value and
             // is rethrown here as a managed exception, so a failed native constructor still
             // surfaces to the caller.
@@ -90,10 +88,9 @@ namespace ST.MainMenu.FrameworksAndDrivers
         public virtual unsafe void Open()
         {
             // Open takes no arguments, so a null argument array is passed.
-            void* intPtr = null;
             // Native failures are rethrown on the next line, so Open either completes or throws.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainMenuActivator.NativeMethodInfoPtr_Open_Public_Virtual_Final_New_Void_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exception);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -103,9 +100,8 @@ namespace ST.MainMenu.FrameworksAndDrivers
         public unsafe void SaveInputData()
         {
             // No arguments to pass.
-            void* intPtr = null;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainMenuActivator.NativeMethodInfoPtr_SaveInputData_Private_Void_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exception);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -115,9 +111,8 @@ namespace ST.MainMenu.FrameworksAndDrivers
         public unsafe void RestoreInput()
         {
             // No arguments to pass.
-            void* intPtr = null;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainMenuActivator.NativeMethodInfoPtr_RestoreInput_Private_Void_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exception);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -127,10 +122,9 @@ namespace ST.MainMenu.FrameworksAndDrivers
         public virtual unsafe void Close()
         {
             // No arguments to pass.
-            void* intPtr = null;
             // Native failures are rethrown on the next line, so Close either completes or throws.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainMenuActivator.NativeMethodInfoPtr_Close_Public_Virtual_Final_New_Void_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exception);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
