@@ -152,7 +152,6 @@ namespace ST.MainMenu.FrameworksAndDrivers
             }
         }
 
-        // Class fields
         public unsafe IUIInputSwitch _uiInputSwitch
         {
             get
@@ -170,7 +169,6 @@ namespace ST.MainMenu.FrameworksAndDrivers
             }
         }
 
-        // Class fields
         public unsafe IMainMenuWindowPresenter _menuWindowPresenter
         {
             get
@@ -188,7 +186,6 @@ namespace ST.MainMenu.FrameworksAndDrivers
             }
         }
 
-        // Class fields
         public unsafe GameObject _lastSelectedButton
         {
             get
@@ -207,7 +204,6 @@ namespace ST.MainMenu.FrameworksAndDrivers
             }
         }
 
-        // Class fields
         public unsafe bool _wasFieldEnabled
         {
             get
@@ -224,7 +220,6 @@ namespace ST.MainMenu.FrameworksAndDrivers
             }
         }
 
-        // Class fields
         public unsafe bool _wasUIEnabled
         {
             get
