@@ -29,7 +29,7 @@ public class CloseMainMenuEventListener : MonoBehaviour
         IntPtr exception;
         // il2cpp_object_new only allocates, so the native constructor is invoked here, and any
         // native exception is rethrown as a managed one.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -47,10 +47,9 @@ public partial class SettingsWindow
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InitializeClosure>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			void** args = null;
 			// Runs the native parameterless constructor on the instance that the chained
 			// constructor has just allocated.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
