@@ -30,8 +30,7 @@ public partial class SettingsWindow
 				{
 					var ptr = (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_closeMainMenuUseCase));
 					var intPtr = *(nint*)ptr;
-					ST.MainMenu.Domain.ICloseMainMenuUseCase val = ((!(intPtr == 0)) ? new ST.MainMenu.Domain.ICloseMainMenuUseCase(intPtr) : null);
-					return val;
+					return intPtr == 0 ? null : new ST.MainMenu.Domain.ICloseMainMenuUseCase(intPtr);
 				}
 			}
 			set

@@ -38,8 +38,7 @@ public partial class SettingsWindow : IWindow
 				var intPtr = *(nint*)ptr;
 				// A zero native pointer maps to null; any other value gets a fresh managed wrapper
 				// on every read, so two reads need not return the same wrapper instance.
-				ST.UI.Components.SettingsButtonGroup val = ((!(intPtr == 0)) ? new ST.UI.Components.SettingsButtonGroup(intPtr) : null);
-				return val;
+				return intPtr == 0 ? null : new ST.UI.Components.SettingsButtonGroup(intPtr);
 			}
 		}
 		set
@@ -59,8 +58,7 @@ public partial class SettingsWindow : IWindow
 			{
 				var ptr = (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__uiView));
 				var intPtr = *(nint*)ptr;
-				Doozy.Engine.UI.UIView val = ((!(intPtr == 0)) ? new Doozy.Engine.UI.UIView(intPtr) : null);
-				return val;
+				return intPtr == 0 ? null : new Doozy.Engine.UI.UIView(intPtr);
 			}
 		}
 		set
@@ -80,8 +78,7 @@ public partial class SettingsWindow : IWindow
 			{
 				var ptr = (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputActionAsset));
 				var intPtr = *(nint*)ptr;
-				UnityEngine.InputSystem.InputActionAsset val = ((!(intPtr == 0)) ? new UnityEngine.InputSystem.InputActionAsset(intPtr) : null);
-				return val;
+				return intPtr == 0 ? null : new UnityEngine.InputSystem.InputActionAsset(intPtr);
 			}
 		}
 		set
@@ -103,8 +100,7 @@ public partial class SettingsWindow : IWindow
 			{
 				var ptr = (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__action));
 				var intPtr = *(nint*)ptr;
-				Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext> val = ((!(intPtr == 0)) ? new Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>(intPtr) : null);
-				return val;
+				return intPtr == 0 ? null : new Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>(intPtr);
 			}
 		}
 		set
